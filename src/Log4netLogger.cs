@@ -16,7 +16,7 @@ namespace Log4netLogger
             // first, so the default logger is named after this class.
             Log4netInstance = LogManager.GetLogger(TypeofLogger ?? MethodBase.GetCurrentMethod().DeclaringType);
             var _repo = Log4netInstance.Logger.Repository;
-            FileInfo _configFile = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory + "\\log4net.config"));
+            FileInfo _configFile = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log4net.config"));
             // Configure the logger(s) defined in the config file
             log4net.Config.XmlConfigurator.ConfigureAndWatch(_repo, _configFile);
         }
